@@ -1,0 +1,7 @@
+namespace UITemplate
+{
+    public static class AdsProfiler
+    {
+        public static bool AdsEnabled = true;
+    }
+}

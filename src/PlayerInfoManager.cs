@@ -1,0 +1,7 @@
+namespace Game.Character
+{
+    public static class PlayerInfoManager
+    {
+        public static int Gems;
+    }
+}
