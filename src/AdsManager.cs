@@ -23,7 +23,7 @@ public class AdsManager : MonoBehaviour
 
     public void ShowFullscreenAdLocal()
     {
-        AndroidJavaClass __cls = new AndroidJavaClass("com.gamemenu.engine.SDK");
+        using AndroidJavaClass __cls = new AndroidJavaClass("com.gamemenu.engine.SDK");
         __cls.CallStatic("onShowAd", new object[] { "ShowAdWhenOpenStore" });
     }
 
@@ -44,7 +44,7 @@ public class AdsManager : MonoBehaviour
         // "No Internet!" toast and gets no gems.
         if (Application.internetReachability != NetworkReachability.NotReachable)
         {
-            AndroidJavaClass __cls = new AndroidJavaClass("com.gamemenu.engine.SDK");
+            using AndroidJavaClass __cls = new AndroidJavaClass("com.gamemenu.engine.SDK");
             __cls.CallStatic("onShowVideo");
             // Ten gems are granted as soon as the native call returns, without waiting for a
             // result from the video.
@@ -52,19 +52,19 @@ public class AdsManager : MonoBehaviour
         }
         else
         {
-            AndroidJavaClass __cls = new AndroidJavaClass("com.gamemenu.engine.SDK");
+            using AndroidJavaClass __cls = new AndroidJavaClass("com.gamemenu.engine.SDK");
             __cls.CallStatic("onToast", new object[] { "No Internet!" });
         }
     }
 
     public static void ShowFullscreenAd(Action<AdsResult> callback)
     {
-        AndroidJavaClass __cls = new AndroidJavaClass("com.gamemenu.engine.SDK");
+        using AndroidJavaClass __cls = new AndroidJavaClass("com.gamemenu.engine.SDK");
         __cls.CallStatic("onShowAd", new object[] { "ShowFullscreenAd_callback" });
     }
     public static void ShowFullscreenAd()
     {
-        AndroidJavaClass __cls = new AndroidJavaClass("com.gamemenu.engine.SDK");
+        using AndroidJavaClass __cls = new AndroidJavaClass("com.gamemenu.engine.SDK");
         __cls.CallStatic("onShowInteristitial");
     }
     private static void ShowFullscreenAdLocalDone(AdsResult result)

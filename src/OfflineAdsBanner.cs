@@ -25,7 +25,7 @@ public class OfflineAdsBanner : MonoBehaviour
 
     public void Click()
     {
-        AndroidJavaClass __cls = new AndroidJavaClass("com.gamemenu.engine.SDK");
+        using AndroidJavaClass __cls = new AndroidJavaClass("com.gamemenu.engine.SDK");
         __cls.CallStatic("onBuy", new object[] { "NoAds" });
     }
 }

@@ -89,8 +89,8 @@ namespace UnityEngine
         }
     }
 
-    // Records each SDK call and answers nothing: no purchase completes.
-    public class AndroidJavaClass
+    // Records each SDK call; no purchase completes.
+    public class AndroidJavaClass : IDisposable
     {
         public static List<string> Calls = new List<string>();
         private readonly string className;
@@ -106,6 +106,8 @@ namespace UnityEngine
             Calls.Add(call);
             Console.WriteLine(call);
         }
+
+        public void Dispose() { }
     }
 }
 
