@@ -23,8 +23,8 @@ public class AdsManager : MonoBehaviour
 
     public void ShowFullscreenAdLocal()
     {
-        using AndroidJavaClass __cls = new AndroidJavaClass("com.gamemenu.engine.SDK");
-        __cls.CallStatic("onShowAd", new object[] { "ShowAdWhenOpenStore" });
+        using AndroidJavaClass sdk = new AndroidJavaClass("com.gamemenu.engine.SDK");
+        sdk.CallStatic("onShowAd", new object[] { "ShowAdWhenOpenStore" });
     }
 
     public static bool IsFullscreenReady()
@@ -44,28 +44,28 @@ public class AdsManager : MonoBehaviour
         // "No Internet!" toast and gets no gems.
         if (Application.internetReachability != NetworkReachability.NotReachable)
         {
-            using AndroidJavaClass __cls = new AndroidJavaClass("com.gamemenu.engine.SDK");
-            __cls.CallStatic("onShowVideo");
+            using AndroidJavaClass sdk = new AndroidJavaClass("com.gamemenu.engine.SDK");
+            sdk.CallStatic("onShowVideo");
             // Ten gems are granted as soon as the native call returns, without waiting for a
             // result from the video.
             Game.Character.PlayerInfoManager.Gems += 10;
         }
         else
         {
-            using AndroidJavaClass __cls = new AndroidJavaClass("com.gamemenu.engine.SDK");
-            __cls.CallStatic("onToast", new object[] { "No Internet!" });
+            using AndroidJavaClass sdk = new AndroidJavaClass("com.gamemenu.engine.SDK");
+            sdk.CallStatic("onToast", new object[] { "No Internet!" });
         }
     }
 
     public static void ShowFullscreenAd(Action<AdsResult> callback)
     {
-        using AndroidJavaClass __cls = new AndroidJavaClass("com.gamemenu.engine.SDK");
-        __cls.CallStatic("onShowAd", new object[] { "ShowFullscreenAd_callback" });
+        using AndroidJavaClass sdk = new AndroidJavaClass("com.gamemenu.engine.SDK");
+        sdk.CallStatic("onShowAd", new object[] { "ShowFullscreenAd_callback" });
     }
     public static void ShowFullscreenAd()
     {
-        using AndroidJavaClass __cls = new AndroidJavaClass("com.gamemenu.engine.SDK");
-        __cls.CallStatic("onShowInteristitial");
+        using AndroidJavaClass sdk = new AndroidJavaClass("com.gamemenu.engine.SDK");
+        sdk.CallStatic("onShowInteristitial");
     }
     private static void ShowFullscreenAdLocalDone(AdsResult result)
     {

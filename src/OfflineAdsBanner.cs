@@ -25,7 +25,7 @@ public class OfflineAdsBanner : MonoBehaviour
 
     public void Click()
     {
-        using AndroidJavaClass __cls = new AndroidJavaClass("com.gamemenu.engine.SDK");
-        __cls.CallStatic("onBuy", new object[] { "NoAds" });
+        using AndroidJavaClass sdk = new AndroidJavaClass("com.gamemenu.engine.SDK");
+        sdk.CallStatic("onBuy", new object[] { "NoAds" });
     }
 }
